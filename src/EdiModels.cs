@@ -86,8 +86,7 @@ namespace MelsaZo.Models
             {
                 try
                 {
-                    DateTime dt = DateTime.ParseExact(G6202, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
-                    return dt;
+                    return DateTime.ParseExact(G6202, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
