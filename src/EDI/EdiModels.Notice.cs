@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using MelsaZo.Models;
 
 namespace MelsaZo.Models.EDI
 {
