@@ -195,7 +195,7 @@ namespace MelsaZo.Models
     public class EdiMEA
     {
         /// <summary>
-        /// Exact factor for kilograms to pounds; GetWeightAsLBS multiplies by it, so 10 KG gives
+        /// Eight-place factor for kilograms to pounds; GetWeightAsLBS multiplies by it, so 10 KG gives
         /// 22.0462262 LBS.
         /// </summary>
         private static readonly decimal KG_TO_LBS = 2.20462262M;
